@@ -1,3 +1,5 @@
+namespace DecoratorUMLLib;
+
 /// <summary>
 /// Base of every drink; decorators inherit it too, so a wrapped drink can be wrapped again.
 /// </summary>

@@ -1,3 +1,5 @@
+namespace DecoratorUMLLib;
+
 public abstract class BeverageDecrator : Beverage
 { 
     /// <summary>

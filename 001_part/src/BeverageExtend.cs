@@ -1,5 +1,7 @@
 using System;
 
+namespace DecoratorUMLLib;
+
 public class BeverageExtend:BeverageDecrator
 {   
     public BeverageExtend(Beverage beverage)

@@ -1,3 +1,5 @@
+namespace DecoratorUMLLib;
+
 /// <summary>
 /// Base drink: the whole chain's description starts from its text.
 /// </summary>

@@ -1,3 +1,5 @@
+namespace DecoratorUMLLib;
+
 public class Milk : BeverageDecrator
 {
     public Milk(Beverage beverage)

@@ -1,3 +1,5 @@
+namespace DecoratorUMLLib;
+
 /// <summary>
 /// Base drink costing 1, the starting value for any add-ons stacked on it.
 /// </summary>

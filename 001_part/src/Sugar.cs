@@ -1,3 +1,5 @@
+namespace DecoratorUMLLib;
+
 public class Sugar : BeverageDecrator
 {
     public Sugar(Beverage beverage)
