@@ -13,9 +13,9 @@ namespace DecoratorUMLLib.Tests
         [Fact]
         public void ProgramOrdersGiveTheirDescriptionsAndTotals()
         {
-            Sugar shagrd = new Sugar(new MineralWater());
-            Assert.Equal("我是矿泉水--------加糖", shagrd.GetDesciption());
-            Assert.Equal(1.5, shagrd.Cost());
+            Sugar sugar = new Sugar(new MineralWater());
+            Assert.Equal("我是矿泉水--------加糖", sugar.GetDesciption());
+            Assert.Equal(1.5, sugar.Cost());
 
             BeverageExtend b1 = new BeverageExtend(new Sugar(new MineralWater()));
             Assert.Equal("我是矿泉水--------加糖——————加优惠券", b1.GetDesciption());

@@ -9,20 +9,20 @@ namespace DecratorPatternCode
         {
             Console.WriteLine("小二哥，来一杯矿泉水加糖");
             MineralWater mineralWater = new MineralWater();//点一杯矿泉水
-            Sugar shagrd = new Sugar(mineralWater);//加糖
+            Sugar sugar = new Sugar(mineralWater);//加糖
             Console.WriteLine("客官，来了，请慢用");
-            Console.WriteLine(shagrd.GetDesciption());//描述
+            Console.WriteLine(sugar.GetDesciption());//描述
             Console.WriteLine("小二哥，结账");
-            Console.WriteLine("客官，共" + shagrd.Cost() + "￥");
+            Console.WriteLine("客官，共" + sugar.Cost() + "￥");
             Console.WriteLine("客官慢走");
             Console.WriteLine("----------------------------");
 
             Console.WriteLine("小二哥，来一杯矿泉水加糖");
             MineralWater mineralWater1 = new MineralWater();//点一杯矿泉水
-            Sugar shagrd1 = new Sugar(mineralWater1);//加糖
+            Sugar sugar1 = new Sugar(mineralWater1);//加糖
             // The sugared water is wrapped once more, so description and price must be read from
-            // b1, the outermost layer; asking shagrd1 would leave out this layer's share.
-            BeverageExtend b1 = new BeverageExtend(shagrd1);
+            // b1, the outermost layer; asking sugar1 would leave out this layer's share.
+            BeverageExtend b1 = new BeverageExtend(sugar1);
             Console.WriteLine("客官，来了，请慢用");
             Console.WriteLine(b1.GetDesciption());//描述
             Console.WriteLine("小二哥，结账");
